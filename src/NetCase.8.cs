@@ -35,6 +35,61 @@ namespace NetCase
             }
         }
 
+        /// <summary>
+        /// Runs the licence check and loads the settings file; on success writes the licence
+        /// record back. True only when both leave the status blank. Slot 1.
+        /// </summary>
+        [return: COBOLData("{;8d;;;;17}")]
+        public virtual bool Initialize()
+        {
+            int planState = 0;
+            ILI ili = null;
+            try
+            {
+                if (__aILI == null) { __aILI = new ILI[124]; }
+                if ((ili = __aILI[1]) == null) { __aILI[1] = ili = new ILI(1, __LIA); }
+                planState = Management.JMP1PLAN(ili, 0);
+                bool started = ageKTYTe();
+                if (started)
+                    ageKgLWKC();
+                return started && cbcxi.CBCAcobimm2(hVKdjdXRe_39c4e34, 5113307, 3, 2314885392840523776ul, 3) == 0;
+            }
+            finally
+            {
+                if (planState != 0) Management.JMP1PLAN(ili, planState);
+            }
+        }
+
+        /// <summary>
+        /// Moves the name into the 64-byte field and the code into the 19-byte field that the
+        /// licence check reads, then starts as Initialize does. Slot 2.
+        /// </summary>
+        [return: COBOLData("{;8d;;;;17}")]
+        public virtual bool Register(string name, string code)
+        {
+            int planState = 0;
+            ILI ili = null;
+            try
+            {
+                if (__aILI == null) { __aILI = new ILI[124]; }
+                if ((ili = __aILI[2]) == null) { __aILI[2] = ili = new ILI(2, __LIA); }
+                planState = Management.JMP1PLAN(ili, 0);
+                byte[] workArea = new byte[256];
+                int length;
+                Setc.ConvStringTOCobol(name, workArea, 0, 128, false);
+                Unicode.JMP8CACP(ili, new COBOLData(workArea, 0, 128), 128, 192u, new COBOLData(__LiteralArea, 44, 4), 0, new COBOLData(workArea, 128, 128), 128, out length);
+                c(64, length, workArea, 128, hVKdjdXRe_39c4e34, 5112968, 32, 32);
+                Setc.ConvStringTOCobol(code, workArea, 0, 128, false);
+                Unicode.JMP8CACP(ili, new COBOLData(workArea, 0, 128), 128, 192u, new COBOLData(__LiteralArea, 44, 4), 0, new COBOLData(workArea, 128, 128), 128, out length);
+                c(19, length, workArea, 128, hVKdjdXRe_39c4e34, 5113032, 32, 32);
+                return Initialize();
+            }
+            finally
+            {
+                if (planState != 0) Management.JMP1PLAN(ili, planState);
+            }
+        }
+
         // Opens the settings file at Reference_File_Path_39c4240, read as Windows-1252; false
         // when it can't be opened.
         private bool ageKWZLOKcQKZaPY()
