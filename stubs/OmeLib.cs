@@ -49,11 +49,9 @@ namespace Fujitsu.COBOL.Runtime.OmeLib
         /// <summary>The field against a figurative ALL of the character.</summary>
         public static int CBCAcobimm(byte[] data, int offset, int length, string character, int n, int mode)
         {
-            byte[] pattern = MemoryCopy.Literal(character, n);
-            for (int i = 0; i < length; i++)
-                if (data[offset + i] != pattern[i % n])
-                    return data[offset + i] < pattern[i % n] ? -1 : 1;
-            return 0;
+            byte[] all = new byte[length];
+            MemoryCopy.MoveAllCharacter(character, n, all, 0, length);
+            return Compare(data, offset, length, all, 0, length, (byte)' ');
         }
 
         /// <summary>The field against the top n bytes of a big-endian packed literal.</summary>
