@@ -280,6 +280,8 @@ namespace NetCase
                         {
                             Fujitsu.COBOL.Runtime.OmeLib.MemoryCopy.CopyStringToCobol
                                 ("\u3053\u0031", 3, hVKdjdXRe_39c4e34, 5113307, 3);
+                            ZMUKQTWPKdecPLX_39c5224.Close();
+                            ZMUKdecPLXKcPLOPc_39c57b4.Close();
                             return false;
                         }
                         hVKeMWKQWLR_39c5a10 = section;
@@ -594,6 +596,8 @@ namespace NetCase
                                 6,
                                 out convertedLength);
                         Return_Code_39c47d4 = e(convertedLength, work, 32);
+                        ZMUKQTWPKdecPLX_39c5224.Close();
+                        ZMUKdecPLXKcPLOPc_39c57b4.Close();
                         return false;
                     }
 
