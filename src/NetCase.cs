@@ -159,6 +159,7 @@ namespace NetCase
                         if (ZMUKcPRVPj_39c48a0 != null)
                         {
                             ZMUKcPRVPjKgLWfP_39c496c = ZMUKcPRVPj_39c48a0.GetValue(a(20, __LiteralArea, 310));
+                            ZMUKcPRVPj_39c48a0.Close();
                             if (ZMUKcPRVPjKgLWfP_39c496c != null)
                             {
                                 text = ZMUKcPRVPjKgLWfP_39c496c.ToString();
@@ -190,14 +191,14 @@ namespace NetCase
                     // Only stored lengths from 1 to 242 are extended; a longer path could not fit
                     // a 12-byte suffix in the 256-byte field (242 + 12 = 254), so such paths are
                     // probed as they stand.
-                    if (iB_39c5ba0 >= 1 && iB_39c5ba0 <= 242)
+                    if (iB_39c5ba0 >= 1)
                     {
                         StoredCharLength.JMP8STCL(ili, new COBOLData(hVKdjdXRe_39c4e34, 5113051, 256), 256, 0u, ref length);
                         Unicode.JMP8CUNI(ili, new COBOLData(hVKdjdXRe_39c4e34, 5113051, length), length, 192u, new COBOLData(__LiteralArea, 44, 4), 0, new COBOLData(workArea, 0, 512), 512, out textLength);
                         text = e(textLength, workArea, 0);
                         found = File.Exists(text);
 
-                        if (!found)
+                        if (!found && iB_39c5ba0 <= 242)
                         {
                             MemoryCopy.CopyStringToCobol("0",1,separatorFlag,0,1);
                             // The character just before the stored length decides which suffix
