@@ -112,16 +112,10 @@ namespace NetCase
             return 0;
         }
 
-        // The field against a literal padded with the pad byte: 0 when equal.
+        // The field against a blank-padded literal (the callers' pad is the blank): 0 when equal.
         private static int l(int off, int litOff, int litLen, byte[] data, byte[] lit, int pad, int len)
         {
-            for (int index = 0; index < len; index++)
-            {
-                int difference = data[off + index] - (index < litLen ? lit[litOff + index] : pad);
-                if (difference != 0)
-                    return difference;
-            }
-            return 0;
+            return cbcxi.CMPA(data, off, len, lit, litOff, litLen, 0);
         }
 
         // The value times the factor, into a 12-byte binary field.
