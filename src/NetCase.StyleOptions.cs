@@ -24,7 +24,7 @@ namespace NetCase
                 try
                 {
                     // A null array means no accessor has run yet on this instance.
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili = __aILI[47];
                     }
@@ -75,7 +75,7 @@ namespace NetCase
                 {
                     // The setter repeats the lazy creation, so it works even when no getter has
                     // run yet.
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili2 = __aILI[98];
                     }
@@ -91,7 +91,7 @@ namespace NetCase
                     JMPADR2 = Management.JMP1PLAN(ili2, 0);
                     // The assignment stores the value as given, with no check. Any true or false
                     // value is accepted.
-                    No_Vowels_Upper2_39c2668 = (value);
+                    No_Vowels_Upper2_39c2668 = value;
                 }
                 finally
                 {
@@ -114,7 +114,7 @@ namespace NetCase
                 ILI ili3 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili3 = __aILI[48];
                     }
@@ -145,7 +145,7 @@ namespace NetCase
                 ILI ili4 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili4 = __aILI[97];
                     }
@@ -160,7 +160,7 @@ namespace NetCase
                     }
                     JMPADR4 = Management.JMP1PLAN(ili4, 0);
                     // The value is stored without validation.
-                    No_Vowels_Upper_39c259c = (value);
+                    No_Vowels_Upper_39c259c = value;
                 }
                 finally
                 {
@@ -183,7 +183,7 @@ namespace NetCase
                 ILI ili5 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili5 = __aILI[49];
                     }
@@ -212,7 +212,7 @@ namespace NetCase
                 ILI ili6 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili6 = __aILI[76];
                     }
@@ -227,7 +227,7 @@ namespace NetCase
                     }
                     JMPADR6 = Management.JMP1PLAN(ili6, 0);
                     // The value is stored without validation.
-                    Alphanumeric_Upper4_39c24d0 = (value);
+                    Alphanumeric_Upper4_39c24d0 = value;
                 }
                 finally
                 {
@@ -249,7 +249,7 @@ namespace NetCase
                 ILI ili7 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili7 = __aILI[50];
                     }
@@ -278,7 +278,7 @@ namespace NetCase
                 ILI ili8 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili8 = __aILI[75];
                     }
@@ -293,7 +293,7 @@ namespace NetCase
                     }
                     JMPADR8 = Management.JMP1PLAN(ili8, 0);
                     // The value is stored without validation.
-                    Alphanumeric_Upper3_39c2404 = (value);
+                    Alphanumeric_Upper3_39c2404 = value;
                 }
                 finally
                 {
@@ -315,7 +315,7 @@ namespace NetCase
                 ILI ili9 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili9 = __aILI[51];
                     }
@@ -344,7 +344,7 @@ namespace NetCase
                 ILI ili10 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili10 = __aILI[74];
                     }
@@ -359,7 +359,7 @@ namespace NetCase
                     }
                     JMPADR10 = Management.JMP1PLAN(ili10, 0);
                     // The value is stored without validation.
-                    Alphanumeric_Upper2_39c2338 = (value);
+                    Alphanumeric_Upper2_39c2338 = value;
                 }
                 finally
                 {
@@ -381,7 +381,7 @@ namespace NetCase
                 ILI ili11 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili11 = __aILI[52];
                     }
@@ -410,7 +410,7 @@ namespace NetCase
                 ILI ili12 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili12 = __aILI[73];
                     }
@@ -425,7 +425,7 @@ namespace NetCase
                     }
                     JMPADR12 = Management.JMP1PLAN(ili12, 0);
                     // The value is stored without validation.
-                    Alphanumeric_Upper_39c226c = (value);
+                    Alphanumeric_Upper_39c226c = value;
                 }
                 finally
                 {
@@ -448,7 +448,7 @@ namespace NetCase
                 ILI ili13 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili13 = __aILI[53];
                     }
@@ -479,7 +479,7 @@ namespace NetCase
                 ILI ili14 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili14 = __aILI[115];
                     }
@@ -496,7 +496,7 @@ namespace NetCase
                     // The string is stored without a length, null or content check. Any limit on
                     // its size or format must be enforced by the caller or by code reading the
                     // field.
-                    Style_Table4_39c21a0 = (value);
+                    Style_Table4_39c21a0 = value;
                 }
                 finally
                 {
@@ -518,7 +518,7 @@ namespace NetCase
                 ILI ili15 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili15 = __aILI[54];
                     }
@@ -547,7 +547,7 @@ namespace NetCase
                 ILI ili16 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili16 = __aILI[114];
                     }
@@ -562,7 +562,7 @@ namespace NetCase
                     }
                     JMPADR16 = Management.JMP1PLAN(ili16, 0);
                     // The string is stored unchecked, and null or empty input is kept as given.
-                    Style_Table3_39c20d4 = (value);
+                    Style_Table3_39c20d4 = value;
                 }
                 finally
                 {
@@ -584,7 +584,7 @@ namespace NetCase
                 ILI ili17 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili17 = __aILI[55];
                     }
@@ -613,7 +613,7 @@ namespace NetCase
                 ILI ili18 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili18 = __aILI[113];
                     }
@@ -628,7 +628,7 @@ namespace NetCase
                     }
                     JMPADR18 = Management.JMP1PLAN(ili18, 0);
                     // The string is stored unchecked, and null or empty input is kept as given.
-                    Style_Table2_39c2008 = (value);
+                    Style_Table2_39c2008 = value;
                 }
                 finally
                 {
@@ -650,7 +650,7 @@ namespace NetCase
                 ILI ili19 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili19 = __aILI[56];
                     }
@@ -679,7 +679,7 @@ namespace NetCase
                 ILI ili20 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili20 = __aILI[112];
                     }
@@ -694,7 +694,7 @@ namespace NetCase
                     }
                     JMPADR20 = Management.JMP1PLAN(ili20, 0);
                     // The string is stored unchecked, and null or empty input is kept as given.
-                    Style_Table_398df08 = (value);
+                    Style_Table_398df08 = value;
                 }
                 finally
                 {
@@ -717,7 +717,7 @@ namespace NetCase
                 ILI ili21 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili21 = __aILI[57];
                     }
@@ -746,7 +746,7 @@ namespace NetCase
                 ILI ili22 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili22 = __aILI[80];
                     }
@@ -761,7 +761,7 @@ namespace NetCase
                     }
                     JMPADR22 = Management.JMP1PLAN(ili22, 0);
                     // The string is stored without validation.
-                    Capitalization4_398de3c = (value);
+                    Capitalization4_398de3c = value;
                 }
                 finally
                 {
@@ -783,7 +783,7 @@ namespace NetCase
                 ILI ili23 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili23 = __aILI[58];
                     }
@@ -812,7 +812,7 @@ namespace NetCase
                 ILI ili24 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili24 = __aILI[79];
                     }
@@ -827,7 +827,7 @@ namespace NetCase
                     }
                     JMPADR24 = Management.JMP1PLAN(ili24, 0);
                     // The string is stored without validation.
-                    Capitalization3_398dd70 = (value);
+                    Capitalization3_398dd70 = value;
                 }
                 finally
                 {
@@ -849,7 +849,7 @@ namespace NetCase
                 ILI ili25 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili25 = __aILI[59];
                     }
@@ -878,7 +878,7 @@ namespace NetCase
                 ILI ili26 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili26 = __aILI[78];
                     }
@@ -893,7 +893,7 @@ namespace NetCase
                     }
                     JMPADR26 = Management.JMP1PLAN(ili26, 0);
                     // The string is stored without validation.
-                    Capitalization2_398dca4 = (value);
+                    Capitalization2_398dca4 = value;
                 }
                 finally
                 {
@@ -916,7 +916,7 @@ namespace NetCase
                 ILI ili27 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili27 = __aILI[60];
                     }
@@ -946,7 +946,7 @@ namespace NetCase
                 ILI ili28 = default(ILI);
                 try
                 {
-                    if ((__aILI != null))
+                    if (__aILI != null)
                     {
                         ili28 = __aILI[77];
                     }
@@ -962,7 +962,7 @@ namespace NetCase
                     JMPADR28 = Management.JMP1PLAN(ili28, 0);
                     // The string is stored without validation. A later read through the getter
                     // returns exactly this reference.
-                    Capitalization_398dbd8 = (value);
+                    Capitalization_398dbd8 = value;
                 }
                 finally
                 {
