@@ -94,7 +94,7 @@ namespace NetCase.Tests
         public void StopsAtASeventeenthSection()
         {
             Assert.False(Load(string.Concat(Enumerable.Range(1, 17).Select(i => "[s" + i + "]\nk  v\n"))));
-            Assert.Equal(Storage.Literal("\u3053\u0031", 3), Storage.Bytes(netCase).Skip(5113307).ToArray());
+            Assert.Equal(Storage.Literal("\u3053\u0031", 3), Storage.Status(netCase));
             Assert.Equal(0, Count(1));
         }
 
@@ -106,7 +106,7 @@ namespace NetCase.Tests
                 text.Append("k" + i + "  v\n");
             Assert.False(Load(text.ToString()));
             byte[] status = Storage.Literal("\u3054\u0030", 3);
-            Assert.Equal(status, Storage.Bytes(netCase).Skip(5113307).ToArray());
+            Assert.Equal(status, Storage.Status(netCase));
             byte[] unicode = new byte[6];
             int length;
             Unicode.JMP8CUNI(null, new COBOLData(status, 0, 3), 3, 192u, new COBOLData(new byte[4], 0, 4), 0, new COBOLData(unicode, 0, 6), 6, out length);

@@ -1,21 +1,15 @@
-using System.Linq;
 using Xunit;
 
 namespace NetCase.Tests
 {
     public class StartTests
     {
-        static byte[] Status(NetCase netCase)
-        {
-            return Storage.Bytes(netCase).Skip(5113307).ToArray();
-        }
-
         [Fact]
         public void InitializeRefusesWithoutTheMachinesSerial()
         {
             var netCase = new NetCase();
             Assert.False(netCase.Initialize());
-            Assert.Equal(Storage.Literal("㕌0", 3), Status(netCase));
+            Assert.Equal(Storage.Literal("㕌0", 3), Storage.Status(netCase));
         }
 
         [Fact]
@@ -23,7 +17,7 @@ namespace NetCase.Tests
         {
             var netCase = new NetCase();
             Assert.False(netCase.Register("A Caller", "0000-0000-0000-0000"));
-            Assert.Equal(Storage.Literal("が1", 3), Status(netCase));
+            Assert.Equal(Storage.Literal("が1", 3), Storage.Status(netCase));
         }
 
         [Fact]
@@ -33,7 +27,7 @@ namespace NetCase.Tests
             for (int i = 544; i < 608; i++)
                 Storage.Bytes(netCase)[i] = (byte)'7';
             Storage.Call(netCase, "ageKgLWKC");
-            Assert.Equal(Storage.Literal("㕌0", 3), Status(netCase));
+            Assert.Equal(Storage.Literal("㕌0", 3), Storage.Status(netCase));
             Assert.Equal(new string(' ', 64), Storage.Text(netCase, 544, 64));
         }
     }

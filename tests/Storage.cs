@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using Fujitsu.COBOL.Runtime.OmeLib;
@@ -42,9 +43,10 @@ namespace NetCase.Tests
             return bytes;
         }
 
-        public static string Status(NetCase netCase)
+        // The 3-byte status at the end of the working storage.
+        public static byte[] Status(NetCase netCase)
         {
-            return Text(netCase, 5113307, 3);
+            return Bytes(netCase).Skip(5113307).ToArray();
         }
     }
 }
